@@ -1,0 +1,4 @@
+namespace Ozeki {
+    public class OzAIRAM {
+    }
+}
