@@ -13,7 +13,7 @@ namespace Ozeki {
             get; protected set;
         }
         public void Allocate() {
-            if( (nuint) Addr > 0 ) return;
+            if( Addr != 0 ) return;
             Addr = InnerAllocate();
         }
         public void Free() {
